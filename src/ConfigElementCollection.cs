@@ -1,0 +1,92 @@
+using System.Configuration;
+
+namespace Framework.Configuration
+{
+    /// <summary>
+    /// Generic collection for configuration file sections, keyed by each element's Key, so every T
+    /// must supply a unique Key.
+    /// </summary>
+    public sealed class ConfigElementCollection<T>: ConfigurationElementCollection
+        where T : ConfigurationElement, IConfigElement, new()
+    {
+        public override ConfigurationElementCollectionType CollectionType
+        {
+            // AddRemoveClearMap lets a config section use add, remove and clear tags, and merges
+            // entries by key across inherited configuration levels.
+            get { return ConfigurationElementCollectionType.AddRemoveClearMap; }
+        }
+
+        protected override ConfigurationElement CreateNewElement()
+        {
+            return new T();
+        }
+
+        protected override object GetElementKey(ConfigurationElement element)
+        {
+            var configUrlElement = (T) element;
+            return configUrlElement.Key;
+        }
+
+        protected override void BaseAdd(ConfigurationElement element)
+        {
+            // Passing false makes a duplicate key replace the existing entry instead of throwing.
+            BaseAdd(element, false);
+        }
+
+        internal ConfigurationElement CreateNewElementItem()
+        {
+            return CreateNewElement();
+        }
+
+        public void Add(T element)
+        {
+            BaseAdd(element);
+        }
+
+        public T this[int index]
+        {
+            get { return (T) BaseGet(index); }
+            set
+            {
+                // The old entry at index is removed first, so the new value takes its position
+                // rather than shifting it.
+                if (BaseGet(index) != null)
+                    BaseRemoveAt(index);
+                BaseAdd(index, value);
+            }
+        }
+
+        public new T this[string name]
+        {
+            get { return (T) BaseGet(name); }
+        }
+
+        public int IndexOf(T element)
+        {
+            return BaseIndexOf(element);
+        }
+
+        public void Remove(T url)
+        {
+            // Removal goes by Key, so an element that is not in the collection is ignored without
+            // error.
+            if (BaseIndexOf(url) >= 0)
+                BaseRemove(url.Key);
+        }
+
+        public void RemoveAt(int index)
+        {
+            BaseRemoveAt(index);
+        }
+
+        public new void Remove(string name)
+        {
+            BaseRemove(name);
+        }
+
+        public new void Clear()
+        {
+            BaseClear();
+        }
+    }
+}
