@@ -82,6 +82,33 @@ namespace Framework.Configuration.Annotations
   }
 
   /// <summary>
+  ///   Indicates that the value of the marked element is never null.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Method | AttributeTargets.Parameter | AttributeTargets.Property |
+                  AttributeTargets.Delegate | AttributeTargets.Field, Inherited = true)]
+  public sealed class NotNullAttribute : Attribute
+  {
+  }
+
+  /// <summary>
+  ///   Indicates that the marked symbol is used implicitly (by reflection or data binding), so
+  ///   analysis does not report it as unused.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.All, Inherited = true)]
+  public sealed class UsedImplicitlyAttribute : Attribute
+  {
+    public UsedImplicitlyAttribute()
+    {
+      UseKindFlags = ImplicitUseKindFlags.Default;
+      TargetFlags = ImplicitUseTargetFlags.Default;
+    }
+
+    public ImplicitUseKindFlags UseKindFlags { get; private set; }
+
+    public ImplicitUseTargetFlags TargetFlags { get; private set; }
+  }
+
+  /// <summary>
   ///   Indicates that the marked parameter is enumerated or evaluated during the call.
   /// </summary>
   [AttributeUsage(AttributeTargets.Parameter, Inherited = true)]
