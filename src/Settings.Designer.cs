@@ -5,8 +5,6 @@ namespace Framework.Configuration
     /// each setting, with its default. A host program overrides them in the applicationSettings
     /// section of its own app.config; ConfiguredSettings' setters write through the indexer.
     /// </summary>
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.0.0.0")]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
