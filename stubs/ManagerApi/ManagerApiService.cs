@@ -129,7 +129,7 @@ namespace ManagerApi
                 {
                     reader.ReadToFollowing("configurationRequest", ServiceNamespace);
                     var request = (ConfigurationRequest) new DataContractSerializer(typeof(ConfigurationRequest), "configurationRequest", ServiceNamespace).ReadObject(reader);
-                    foreach (var setting in request.Settings ?? new Setting[0])
+                    foreach (var setting in request.Settings)
                     {
                         Console.WriteLine("  {0} = {1} ({2})", setting.Name, setting.Value, setting.ServiceName);
                         Put(Registered, setting);
