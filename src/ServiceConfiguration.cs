@@ -19,6 +19,7 @@ namespace Framework.Configuration
         static object OverwriteLock { get; set; }
 
         static DateTime? LastSuccessfulLoadedTime { get; set; }
+        static bool TimerStopped { get; set; }
 
         static ServiceConfiguration()
         {
@@ -47,8 +48,13 @@ namespace Framework.Configuration
 
         public static void StopTimer()
         {
-            PipelineTimer.Stop();
-            PipelineTimer.Enabled = false;
+            // Locked with StartTimer, so a tick that is loading does not restart the timer afterwards.
+            lock (PipelineTimer)
+            {
+                TimerStopped = true;
+                PipelineTimer.Stop();
+                PipelineTimer.Enabled = false;
+            }
         }
 
         internal static void PipelineTimer_Elapsed(object sender, ElapsedEventArgs e)
@@ -79,7 +85,8 @@ namespace Framework.Configuration
 
         static void StartTimer()
         {
-            PipelineTimer.Start();
+            lock (PipelineTimer)
+                if (!TimerStopped) PipelineTimer.Start();
         }
 
         public static List<ConfiguredSetting> Current { get; internal set; }
@@ -104,7 +111,8 @@ namespace Framework.Configuration
                 LoadServiceConfigurations();
 
             // Shared settings are looked up only under this process's own service type.
-            return Registered.GetValueOrDefault(key.ToString(), CurrentProcess, defaultValue);
+            lock (OverwriteLock = OverwriteLock ?? new object())
+                return Registered.GetValueOrDefault(key.ToString(), CurrentProcess, defaultValue);
         }
 
         public static void LoadServiceConfigurations()
@@ -127,32 +135,39 @@ namespace Framework.Configuration
 
         static void LoadRegisteredConfiguration()
         {
+            MonitorServiceWorkClient client = null;
             try
             {
                 Registered = Registered ?? new List<ConfiguredSetting>();
-                var client = new MonitorServiceWorkClient(new BasicHttpBinding(), new EndpointAddress("http://localhost/managerapi"));
+                client = new MonitorServiceWorkClient(new BasicHttpBinding(), new EndpointAddress("http://localhost/managerapi"));
                 // Sends every locally registered setting and merges the reply, so values held by
                 // the service replace local ones.
-                var responseRegistered = client.SynchronizeConfiguration(Registered.ToRequest());
+                ConfigurationRequest request;
+                lock (OverwriteLock = OverwriteLock ?? new object())
+                    request = Registered.ToRequest();
+                var responseRegistered = client.SynchronizeConfiguration(request);
 
                 // Assigning inside the lock expression recreates the lock object when it is null.
                 lock (OverwriteLock = OverwriteLock ?? new object())
                 {
                     Registered = Registered.Consolidate(responseRegistered.Settings);
                 }
+                client.Close();
             }
             catch (Exception ex)
             {
                 // Failures are only traced; previously loaded settings stay in place.
+                if (client != null) client.Abort();
                 Trace.TraceWarning("Unable to reach central configuration service. " + ex.Message);
             }
         }
 
         public static void LoadServiceConfiguration()
         {
+            MonitorServiceWorkClient client = null;
             try
             {
-                var client = new MonitorServiceWorkClient(new BasicHttpBinding(), new EndpointAddress("http://localhost/managerapi"));
+                client = new MonitorServiceWorkClient(new BasicHttpBinding(), new EndpointAddress("http://localhost/managerapi"));
                 var response = client.GetConfiguration();
 
                 lock (OverwriteLock = OverwriteLock ?? new object())
@@ -161,9 +176,11 @@ namespace Framework.Configuration
                     // snapshot.
                     Current = response.ToSettings();
                 }
+                client.Close();
             }
             catch (Exception ex)
             {
+                if (client != null) client.Abort();
                 Trace.TraceWarning("Unable to reach central configuration service. " + ex.Message);
             }
         }
@@ -184,18 +201,21 @@ namespace Framework.Configuration
                 // New settings always get the current process as their service type, matching the
                 // lookup in Get.
                 setting.ServiceType = setting.ServiceType ?? CurrentProcess;
-                Registered = Registered ?? new List<ConfiguredSetting>();
-                var exists = Registered.FirstOrDefault(x => x != null && x.Lookup(setting));
                 var isNew = false;
+                lock (OverwriteLock = OverwriteLock ?? new object())
+                {
+                    Registered = Registered ?? new List<ConfiguredSetting>();
+                    var exists = Registered.FirstOrDefault(x => x != null && x.Lookup(setting));
 
-                if (exists == null)
-                {
-                    Registered.Add(setting);
-                    isNew = true;
-                }
-                else
-                {
-                    exists.Value = setting.Value;
+                    if (exists == null)
+                    {
+                        Registered.Add(setting);
+                        isNew = true;
+                    }
+                    else
+                    {
+                        exists.Value = setting.Value;
+                    }
                 }
 
                 // Only a newly added key triggers a service round trip; a changed value is sent on

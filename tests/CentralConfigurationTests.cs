@@ -125,12 +125,6 @@ namespace Framework.Configuration.Tests
                 PutCentral("IntervalCentralConfigTimer", TimeSpan.FromMilliseconds(100));
                 PutCentral("IntervalPollingStop", TimeSpan.Zero);
                 ServiceConfiguration.PipelineTimer_Elapsed(null, null);
-                Assert.Equal(2, reloads);
-                ServiceConfiguration.StopTimer();
-                Thread.Sleep(500);
-                Assert.Equal(2, reloads);
-
-                ServiceConfiguration.PipelineTimer_Elapsed(null, null);
                 Assert.True(SpinWait.SpinUntil(() => reloads >= 5, 5000));
 
                 var polled = reloads;
@@ -139,10 +133,19 @@ namespace Framework.Configuration.Tests
                 var stopped = reloads;
                 Thread.Sleep(700);
                 Assert.Equal(stopped, reloads);
+
+                // A StopTimer during a tick (here from its reload event) keeps the timer stopped.
+                PutCentral("IntervalPollingStop", TimeSpan.Zero);
+                ServiceConfiguration.ConfigurationReloaded += ServiceConfiguration.StopTimer;
+                ServiceConfiguration.PipelineTimer_Elapsed(null, null);
+                Assert.Equal(stopped + 1, reloads);
+                Thread.Sleep(500);
+                Assert.Equal(stopped + 1, reloads);
             }
             finally
             {
                 ServiceConfiguration.ConfigurationReloaded -= counter;
+                ServiceConfiguration.ConfigurationReloaded -= ServiceConfiguration.StopTimer;
                 ServiceConfiguration.StopTimer();
                 PutCentral("IntervalCentralConfigTimer", TimeSpan.FromMinutes(1));
                 PutCentral("IntervalPollingStop", TimeSpan.Zero);
