@@ -23,8 +23,7 @@ namespace Framework.Configuration
 
         protected override object GetElementKey(ConfigurationElement element)
         {
-            var configUrlElement = (T) element;
-            return configUrlElement.Key;
+            return ((T) element).Key;
         }
 
         protected override void BaseAdd(ConfigurationElement element)
@@ -66,12 +65,12 @@ namespace Framework.Configuration
             return BaseIndexOf(element);
         }
 
-        public void Remove(T url)
+        public void Remove(T element)
         {
             // Removal goes by Key, so an element that is not in the collection is ignored without
             // error.
-            if (BaseIndexOf(url) >= 0)
-                BaseRemove(url.Key);
+            if (BaseIndexOf(element) >= 0)
+                BaseRemove(element.Key);
         }
 
         public void RemoveAt(int index)

@@ -32,18 +32,18 @@ namespace Framework.Configuration
 
         public static TEnum ToEnum<TEnum>(this string value, TEnum defaultValue = default(TEnum))
         {
-            var enumType = defaultValue;
+            var enumValue = defaultValue;
 
             try
             {
                 // Parsing is case-sensitive; a null, empty or unknown name leaves defaultValue.
-                enumType = (TEnum) Enum.Parse(typeof(TEnum), value);
+                enumValue = (TEnum) Enum.Parse(typeof(TEnum), value);
             }
             catch
             {
             }
 
-            return enumType;
+            return enumValue;
         }
 
         public static List<ConfiguredSetting> ToSettings(this ConfigurationResponse configuration)
@@ -84,9 +84,8 @@ namespace Framework.Configuration
         /// </summary>
         public static List<ConfiguredSetting> Consolidate(this List<ConfiguredSetting> configuredSettings, IEnumerable<Setting> settings)
         {
-            foreach (var settingItems in settings)
+            foreach (var item in settings)
             {
-                var item = settingItems;
                 var setting = configuredSettings.FirstOrDefault(x => x.Key == item.Name && x.ServiceType == item.ServiceName);
 
                 if (setting == null)

@@ -71,10 +71,10 @@ namespace Framework.Configuration
             // When IntervalPollingStop is positive and the last successful load is older than it,
             // the timer is left stopped and polling ends. For example, with a 1-hour limit and a
             // first success at 09:00, the first tick after 10:00 stops polling.
-            var polingStopInterval = ConfiguredSettings.IntervalPollingStop;
-            if (LastSuccessfulLoadedTime != null && polingStopInterval > TimeSpan.Zero)
+            var pollingStopInterval = ConfiguredSettings.IntervalPollingStop;
+            if (LastSuccessfulLoadedTime != null && pollingStopInterval > TimeSpan.Zero)
             {
-                if (DateTime.UtcNow - LastSuccessfulLoadedTime.Value > polingStopInterval)
+                if (DateTime.UtcNow - LastSuccessfulLoadedTime.Value > pollingStopInterval)
                     return;
             }
 
