@@ -78,12 +78,12 @@ namespace Framework.Configuration
             BaseRemoveAt(index);
         }
 
-        public new void Remove(string name)
+        public void Remove(string name)
         {
             BaseRemove(name);
         }
 
-        public new void Clear()
+        public void Clear()
         {
             BaseClear();
         }

@@ -31,7 +31,6 @@ namespace Framework.Configuration
     public static void Reload()
     {
       Settings.Default.Reload();
-      var theUserName = Settings.Default.MachinePCMUser;
     }
 
     /// <summary>

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Timers;
 using Framework.Configuration.ManagerServiceReference;
 using Framework.Extensions;
-using MonitorServiceWorkClient = Framework.Configuration.ManagerServiceReference.MonitorServiceWorkClient;
 
 namespace Framework.Configuration
 {
